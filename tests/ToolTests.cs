@@ -32,8 +32,6 @@ namespace vtmeditor.Tests
             Directory.CreateDirectory(site);
             Environment.CurrentDirectory = dir;
             Tool.QuickSaveDir = "";
-            Tool.urliptxt = null;
-            Tool.Header_sl = Tool.Header_lccnct = null;
 
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
