@@ -22,6 +22,7 @@ namespace vtmeditor
             buttonURLCheck.Enabled = false;
             buttonCheckURL2.Enabled = false;
             buttonCheckZIP.Enabled = false;
+            buttonQuick.Enabled = false;
         }
         public static int Version = 0;
         /// <summary>
@@ -107,6 +108,8 @@ namespace vtmeditor
                 Header_lccnct = Header;
             if (Path.GetFileName(FileName) == "sl.dta")
                 Header_sl = Header;
+            // Quick save writes both .dta files, so it needs both headers.
+            buttonQuick.Enabled = Header_lccnct != null && Header_sl != null;
             byte[] Contents = input.ReadBytes(Length);
             input.Close();
 

@@ -121,6 +121,7 @@ namespace vtmeditor.Tests
             Assert.Equal("", Find<TextBox>(empty, "textBoxversion").Text);
             Assert.False(Find<Button>(empty, "buttonSaveVTM").Enabled);
             Assert.False(Find<Button>(empty, "buttonURLCheck").Enabled);
+            Assert.False(Find<Button>(empty, "buttonQuick").Enabled);
 
             File.WriteAllBytes("vtm.brn", BitConverter.GetBytes(42));
             File.WriteAllBytes("sl.dta", Dta(10, 75, 141));
@@ -130,7 +131,7 @@ namespace vtmeditor.Tests
             Assert.Equal("5", Find<TextBox>(tool, "textBoxversion").Text);
             Assert.Equal("AB", Find<TextBox>(tool, "textBoxIP").Text);
             Assert.Equal("AB", Find<TextBox>(tool, "textBoxURL").Text);
-            foreach (string name in new[] { "buttonSaveVTM", "buttonSaveIP", "buttonSaveURL", "buttonURLCheck" })
+            foreach (string name in new[] { "buttonSaveVTM", "buttonSaveIP", "buttonSaveURL", "buttonURLCheck", "buttonQuick" })
                 Assert.True(Find<Button>(tool, name).Enabled, name);
             Assert.False(Find<Button>(tool, "buttonCheckURL2").Enabled);
         }
