@@ -131,13 +131,13 @@ namespace vtmeditor
         }
 
         /// <summary>
-        /// A file with the same name must have been read first so its header is kept. Otherwise the
-        /// header is empty and indexing byte 10 throws.
+        /// Header is the kept header of the file's kind, passed by the IP and URL saves so that
+        /// any file name can be chosen. A file named exactly lccnct.dta or sl.dta takes the
+        /// header kept from the last read of that name.
         /// </summary>
-        public void saveDTAFile(string NewInput, string FileName)
+        public void saveDTAFile(string NewInput, string FileName, byte[] Header = null)
         {
             ASCIIEncoding encoding = new ASCIIEncoding();
-            byte[] Header = new byte[0];
             if (Path.GetFileName(FileName) == "lccnct.dta")
                 Header = Header_lccnct;
             if (Path.GetFileName(FileName) == "sl.dta")
@@ -217,7 +217,7 @@ namespace vtmeditor
             {
                 if (method.FileName != "")
                 {
-                    saveDTAFile(textBoxIP.Text, method.FileName);
+                    saveDTAFile(textBoxIP.Text, method.FileName, Header_sl);
                 }
             }
 
@@ -251,7 +251,7 @@ namespace vtmeditor
             {
                 if (method.FileName != "")
                 {
-                    saveDTAFile(textBoxURL.Text, method.FileName);
+                    saveDTAFile(textBoxURL.Text, method.FileName, Header_lccnct);
                 }
             }
 

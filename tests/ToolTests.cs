@@ -150,6 +150,10 @@ namespace vtmeditor.Tests
             tool.saveDTAFile("BA", Path.Combine(dir, "out", "lccnct.dta"));
             Assert.Equal(Dta(10, 76, 141), File.ReadAllBytes(Path.Combine("out", "sl.dta")));
             Assert.Equal(Dta(200, 10, 75), File.ReadAllBytes(Path.Combine("out", "lccnct.dta")));
+
+            // Another file name, as typed in the IP save dialog, keeps the header it is given.
+            tool.saveDTAFile("BA", Path.Combine(dir, "out", "sl_backup.dta"), Tool.Header_sl);
+            Assert.Equal(Dta(10, 76, 141), File.ReadAllBytes(Path.Combine("out", "sl_backup.dta")));
         }
 
         [Fact]
