@@ -79,9 +79,13 @@ namespace vtmeditor
             {
                 if (method.FileName != "")
                 {
-                    int PVersion = Convert.ToInt32(textBoxversion.Text);
-                    // Inverse of the read: version 5 is stored as (5 + 9) * 3 = 42. The text must
-                    // parse as an int.
+                    int PVersion;
+                    if (!int.TryParse(textBoxversion.Text, out PVersion))
+                    {
+                        MessageBox.Show(this, "The version must be a whole number.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                    // Inverse of the read: version 5 is stored as (5 + 9) * 3 = 42.
                     PVersion = (PVersion + 9) * 3;
                     BinaryWriter binaryWriter = new BinaryWriter(File.Create(method.FileName));
                     binaryWriter.Write(PVersion);
@@ -262,6 +266,12 @@ namespace vtmeditor
         /// </summary>
         private void buttonQuick_Click(object sender, EventArgs e)
         {
+            int PVersion;
+            if (!int.TryParse(textBoxversion.Text, out PVersion))
+            {
+                MessageBox.Show(this, "The version must be a whole number.", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (QuickSaveDir != "")
             {
                 //ip
@@ -269,7 +279,6 @@ namespace vtmeditor
                 //url
                 saveDTAFile(textBoxURL.Text, QuickSaveDir + "\\lccnct.dta");
                 //version
-                int PVersion = Convert.ToInt32(textBoxversion.Text);
                 PVersion = (PVersion + 9) * 3;
                 BinaryWriter binaryWriter = new BinaryWriter(File.Create(QuickSaveDir + "\\vtm.brn"));
                 binaryWriter.Write(PVersion);
@@ -282,7 +291,6 @@ namespace vtmeditor
                 //url
                 saveDTAFile(textBoxURL.Text, "lccnct.dta");
                 //version
-                int PVersion = Convert.ToInt32(textBoxversion.Text);
                 PVersion = (PVersion + 9) * 3;
                 BinaryWriter binaryWriter = new BinaryWriter(File.Create("vtm.brn"));
                 binaryWriter.Write(PVersion);
