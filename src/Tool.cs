@@ -402,10 +402,10 @@ namespace vtmeditor
                 //show it in the textbox
                 textBoxVersionTXT.Text = version;
 
-                if (textBoxversion.Text != "")
+                // Counted only when both versions are numbers.
+                int currentversion, newversion;
+                if (int.TryParse(textBoxversion.Text, out currentversion) && int.TryParse(version, out newversion))
                 {
-                    int currentversion = Convert.ToInt32(textBoxversion.Text);
-                    int newversion = Convert.ToInt32(version);
                     // Pending updates are remote minus local, for example 12 - 5 = 7. The result
                     // is zero or negative when local is current or ahead.
                     int count = newversion - currentversion;
