@@ -49,9 +49,8 @@ namespace vtmeditor
             {
                 try
                 {
-                    BinaryReader input = new BinaryReader(File.Open(method.FileName, FileMode.Open));
-                    Version = input.ReadInt32();   //Version should by X*3
-                    input.Close();
+                    using (BinaryReader input = new BinaryReader(File.Open(method.FileName, FileMode.Open)))
+                        Version = input.ReadInt32();   //Version should by X*3
                     // The file holds (version + 9) * 3, so a stored 42 reads back as (42 - 27) / 3
                     // = 5.
                     Version = (Version - 27) / 3;
@@ -174,9 +173,8 @@ namespace vtmeditor
 
             if (File.Exists("vtm.brn"))
             {
-                BinaryReader input = new BinaryReader(File.Open("vtm.brn", FileMode.Open));
-                Version = input.ReadInt32();   //Version should by X*3
-                input.Close();
+                using (BinaryReader input = new BinaryReader(File.Open("vtm.brn", FileMode.Open)))
+                    Version = input.ReadInt32();   //Version should by X*3
                 Version = (Version - 27) / 3;
                 textBoxversion.Text = Version.ToString();
                 buttonSaveVTM.Enabled = true;
