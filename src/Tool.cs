@@ -40,16 +40,16 @@ namespace vtmeditor
         private void button1_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog method = new OpenFileDialog();
-            method.Title = "LC Versions file to open";
-            method.InitialDirectory = "";
-            method.Filter = "brn|vtm.brn";
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "LC Versions file to open";
+            dialog.InitialDirectory = "";
+            dialog.Filter = "brn|vtm.brn";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
                 try
                 {
-                    using (BinaryReader input = new BinaryReader(File.Open(method.FileName, FileMode.Open)))
+                    using (BinaryReader input = new BinaryReader(File.Open(dialog.FileName, FileMode.Open)))
                         Version = input.ReadInt32();   //Version should by X*3
                     // The file holds (version + 9) * 3, so a stored 42 reads back as (42 - 27) / 3
                     // = 5.
@@ -69,14 +69,14 @@ namespace vtmeditor
         private void buttonSave_Click(object sender, EventArgs e)
         {
 
-            SaveFileDialog method = new SaveFileDialog();
-            method.Filter = "brn|vtm.brn";
-            method.Title = "LC Versions file to save";
-            method.FileName = "vtm.brn";
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "brn|vtm.brn";
+            dialog.Title = "LC Versions file to save";
+            dialog.FileName = "vtm.brn";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                if (method.FileName != "")
+                if (dialog.FileName != "")
                 {
                     int PVersion;
                     if (!int.TryParse(textBoxversion.Text, out PVersion))
@@ -86,7 +86,7 @@ namespace vtmeditor
                     }
                     // Inverse of the read: version 5 is stored as (5 + 9) * 3 = 42.
                     PVersion = (PVersion + 9) * 3;
-                    BinaryWriter binaryWriter = new BinaryWriter(File.Create(method.FileName));
+                    BinaryWriter binaryWriter = new BinaryWriter(File.Create(dialog.FileName));
                     binaryWriter.Write(PVersion);
                     binaryWriter.Close();
                 }
@@ -196,30 +196,30 @@ namespace vtmeditor
         private void buttonOpenIP_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog method = new OpenFileDialog();
-            method.Title = "LC IP file to open";
-            method.InitialDirectory = "";
-            method.Filter = "dta|sl.dta";
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "LC IP file to open";
+            dialog.InitialDirectory = "";
+            dialog.Filter = "dta|sl.dta";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                textBoxIP.Text = readdtafile(method.FileName);
+                textBoxIP.Text = readdtafile(dialog.FileName);
                 buttonSaveIP.Enabled = true;
             }
         }
 
         private void buttonSaveIP_Click(object sender, EventArgs e)
         {
-            SaveFileDialog method = new SaveFileDialog();
-            method.Filter = "dta|sl.dta";
-            method.Title = "LC IP file to save";
-            method.FileName = "sl.dta";
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "dta|sl.dta";
+            dialog.Title = "LC IP file to save";
+            dialog.FileName = "sl.dta";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                if (method.FileName != "")
+                if (dialog.FileName != "")
                 {
-                    saveDTAFile(textBoxIP.Text, method.FileName, Header_sl);
+                    saveDTAFile(textBoxIP.Text, dialog.FileName, Header_sl);
                 }
             }
 
@@ -228,14 +228,14 @@ namespace vtmeditor
         private void buttonOpenURL_Click(object sender, EventArgs e)
         {
 
-            OpenFileDialog method = new OpenFileDialog();
-            method.Title = "LC URL file to open";
-            method.InitialDirectory = "";
-            method.Filter = "dta|lccnct.dta";
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Title = "LC URL file to open";
+            dialog.InitialDirectory = "";
+            dialog.Filter = "dta|lccnct.dta";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                textBoxURL.Text = readdtafile(method.FileName);
+                textBoxURL.Text = readdtafile(dialog.FileName);
                 buttonSaveURL.Enabled = true;
                 buttonURLCheck.Enabled = true;
             }
@@ -244,16 +244,16 @@ namespace vtmeditor
         private void buttonSaveURL_Click(object sender, EventArgs e)
         {
 
-            SaveFileDialog method = new SaveFileDialog();
-            method.Filter = "dta|lccnct.dta";
-            method.Title = "LC URL file to save";
-            method.FileName = "lccnct.dta";
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "dta|lccnct.dta";
+            dialog.Title = "LC URL file to save";
+            dialog.FileName = "lccnct.dta";
 
-            if (method.ShowDialog() != DialogResult.Cancel)
+            if (dialog.ShowDialog() != DialogResult.Cancel)
             {
-                if (method.FileName != "")
+                if (dialog.FileName != "")
                 {
-                    saveDTAFile(textBoxURL.Text, method.FileName, Header_lccnct);
+                    saveDTAFile(textBoxURL.Text, dialog.FileName, Header_lccnct);
                 }
             }
 
