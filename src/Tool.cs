@@ -101,7 +101,6 @@ namespace vtmeditor
         /// </summary>
         public string readdtafile(string FileName)
         {
-            string resultado = "";
             ASCIIEncoding encoding = new ASCIIEncoding();
             BinaryReader input = new BinaryReader(File.Open(FileName, FileMode.Open));
             int IndexContentes = 19;
@@ -128,8 +127,7 @@ namespace vtmeditor
             }
 
             //returns the plain text string
-            resultado = encoding.GetString(Contents);
-            return resultado;
+            return encoding.GetString(Contents);
 
         }
 
