@@ -153,7 +153,7 @@ namespace vtmeditor
             {
                 Contents[i] = (byte)(Contents[i] + KeyByte);
                 // Chaining on the scrambled byte is what the reader's key update reproduces.
-                KeyByte = (byte)Contents[i];
+                KeyByte = Contents[i];
             }
 
             BinaryWriter binaryWriter = new BinaryWriter(File.Create(FileName));
